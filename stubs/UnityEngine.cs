@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts and Program.cs call.
+// A plain stand-in for the Unity engine.
 global using Vector3 = System.Numerics.Vector3;
 
 namespace UnityEngine
