@@ -20,7 +20,7 @@ public class CannonManager : MonoBehaviour
     {
         transform.Rotate(-1 * Input.GetAxis("Vertical") * Time.deltaTime * sens,Input.GetAxis("Horizontal") * Time.deltaTime * sens, 0f);
         var Point = AimPoint.transform.position;
-        initialvelocity = Point;
+        initialvelocity = Point - FirePoint.position;
         void fire()
         {
             GameObject canonball = Instantiate(canonballPrefab, FirePoint.position, Quaternion.identity);
