@@ -3,7 +3,6 @@
 #:property Nullable=disable
 using System.Reflection;
 using UnityEngine;
-
 if (Console.Read() == 'q') new Menu().Salir(); else new Menu().EmpezarGame("Juego");
 var cannon = new CannonManager { FirePoint = new() { position = new(0, 1, 0) }, AimPoint = new() { transform = { position = new(0, 2, 1) } }, canonballPrefab = new(), _slider = new() { value = 2 } };
 var update = typeof(CannonManager).GetTypeInfo().GetDeclaredMethod("Update");

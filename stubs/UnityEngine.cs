@@ -1,6 +1,5 @@
 // A plain stand-in for the Unity engine.
 global using Vector3 = System.Numerics.Vector3;
-
 namespace UnityEngine
 {
     public struct Quaternion { public static Quaternion identity; }
