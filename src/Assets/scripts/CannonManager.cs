@@ -19,8 +19,7 @@ public class CannonManager : MonoBehaviour
     private void Update()
     {
         transform.Rotate(-1 * Input.GetAxis("Vertical") * Time.deltaTime * sens,Input.GetAxis("Horizontal") * Time.deltaTime * sens, 0f);
-        var Point = AimPoint.transform.position;
-        initialvelocity = Point - FirePoint.position;
+        initialvelocity = AimPoint.transform.position - FirePoint.position;
         void fire()
         {
             GameObject canonball = Instantiate(canonballPrefab, FirePoint.position, Quaternion.identity);
